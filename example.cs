@@ -2,9 +2,7 @@
 using hallticketWithSignDLL;
 using iTextSharp.text.pdf;
 
-var builder = new HallTicketPdfBuilder();
-if (args.Length > 0)
-    builder.ConnectionString = args[0];
+var builder = new HallTicketPdfBuilder { ConnectionString = args[0] };
 var document = new iTextSharp.text.Document();
 PdfWriter.GetInstance(document, File.Create("ticket.pdf"));
 document.Open();
