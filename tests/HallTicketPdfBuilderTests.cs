@@ -17,11 +17,11 @@ public class HallTicketPdfBuilderTests
     }
 
     [Fact]
-    public void OpenConnection4OpensOrReturnsClosed()
+    public void OpenConnection4OpensOrThrows()
     {
         var builder = new HallTicketPdfBuilder { ConnectionString = $"Server=127.0.0.1,{SqlServer.Start(0)};User ID=sa;Password=x" };
         Assert.Equal(ConnectionState.Open, builder.OpenConnection4().State);
         builder.ConnectionString = "Server=127.0.0.1,1;Connect Timeout=1";
-        Assert.Equal(ConnectionState.Closed, builder.OpenConnection4().State);
+        Assert.Throws<System.Data.SqlClient.SqlException>(() => builder.OpenConnection4());
     }
 }

@@ -21,6 +21,7 @@ namespace hallticketWithSignDLL
             }
             catch (Exception exp)
             {
+                throw;
             }
 
             return thisConnection;
