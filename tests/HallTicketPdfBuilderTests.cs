@@ -13,7 +13,7 @@ public class HallTicketPdfBuilderTests
         var cells = Assert.Single(table.Rows).GetCells();
         Assert.Empty(cells[1].Phrase.Chunks);
         foreach (var i in new[] { 0, 2 })
-            Assert.NotNull(((iTextSharp.text.Chunk)cells[i].Phrase.Chunks[0]).GetImage());
+            Assert.NotNull(cells[i].Phrase.Chunks[0].GetImage());
     }
 
     [Fact]
