@@ -30,7 +30,7 @@ namespace hallticketWithSignDLL
             table.AddCell(fcell);
 
 
-            dynamic flblcl = new PdfPCell(new Phrase("", FontFactory.GetFont("calibri", 10, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black)));
+            var flblcl = new PdfPCell(new Phrase("", FontFactory.GetFont("calibri", 10, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black)));
             flblcl.Border = 0;
             flblcl.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
             flblcl.SetLeading(5, 0);
