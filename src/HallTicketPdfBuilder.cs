@@ -34,7 +34,6 @@ namespace hallticketWithSignDLL
             flblcl.Border = 0;
             flblcl.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
             flblcl.SetLeading(5, 0);
-            flblcl.Border = 0;
             table.AddCell(flblcl);
             table.AddCell(fcell);
         }
