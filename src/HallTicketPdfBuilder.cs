@@ -22,7 +22,7 @@ namespace hallticketWithSignDLL
             fcell.FixedHeight = 25f;
             fcell.PaddingTop = 5f;
             fcell.PaddingLeft = 20f;
-            fcell.Border = 0;
+            fcell.Border = Rectangle.NO_BORDER;
             fcell.HorizontalAlignment = Element.ALIGN_CENTER;
 
             fcell.VerticalAlignment = Element.ALIGN_BASELINE;
@@ -31,7 +31,7 @@ namespace hallticketWithSignDLL
 
 
             var flblcl = new PdfPCell(new Phrase("", FontFactory.GetFont("calibri", 10, iTextSharp.text.Font.BOLD, iTextSharp.text.BaseColor.Black)));
-            flblcl.Border = 0;
+            flblcl.Border = Rectangle.NO_BORDER;
             flblcl.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
             flblcl.SetLeading(5, 0);
             table.AddCell(flblcl);
