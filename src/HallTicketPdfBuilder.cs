@@ -25,7 +25,6 @@ namespace hallticketWithSignDLL
             fcell.Border = Rectangle.NO_BORDER;
             fcell.HorizontalAlignment = Element.ALIGN_CENTER;
 
-            fcell.VerticalAlignment = Element.ALIGN_BASELINE;
             fcell.VerticalAlignment = Element.ALIGN_RIGHT;
             table.AddCell(fcell);
 
